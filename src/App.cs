@@ -4,6 +4,9 @@ using UnityEngine.UI;
 
 public partial class App : MonoBehaviour
 {
+	public GameObject Menu, Searching;
+	int count;
+
 	public App ()
 	{
 		// Starting at 9 makes the first click reach 10, so an ad is requested on the very first

@@ -8,13 +8,18 @@ public class AppodealInitialize : MonoBehaviour
 
 	void Start ()
 	{
+		Appodeal.initialize ("YOUR_APPODEAL_APP_KEY", Appodeal.INTERSTITIAL);
+		RequestInterstitial ();
 	}
 
 	public static void Show ()
 	{
+		Appodeal.show (Appodeal.INTERSTITIAL);
+		RequestInterstitial ();
 	}
 
 	private static void RequestInterstitial ()
 	{
+		Appodeal.cache (Appodeal.INTERSTITIAL);
 	}
 }

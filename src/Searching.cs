@@ -4,6 +4,8 @@ using Prime31;
 
 public partial class Searching : MonoBehaviour
 {
+	float lastAdShow;
+
 	public Searching ()
 	{
 	}
